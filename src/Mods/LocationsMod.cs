@@ -2,6 +2,8 @@ using MelonLoader;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 
+[assembly: MelonInfo(typeof(Suits.SuitsClass), "Suits", "1.0.0", null)]
+
 namespace Suits
 {
     public class SuitsClass : MelonMod
