@@ -14,5 +14,5 @@ foreach (string key in args)
 {
     Input.keyDown = (KeyCode)key[0];
     mod.OnUpdate();
-    Console.WriteLine(key + ": " + string.Join(" ", Array.FindAll(suits, suit => GameObject.Find(meshes + suit).activeSelf)));
+    Console.WriteLine(key + ": " + string.Join(" ", Array.FindAll(suits, suit => GameObject.Find(meshes + suit) != null)));
 }

@@ -15,7 +15,7 @@ namespace UnityEngine
         }
         public static GameObject Find(string name)
         {
-            return scene.Find(gameObject => gameObject.name == name);
+            return scene.Find(gameObject => gameObject.activeSelf && gameObject.name == name);
         }
         public void SetActive(bool value)
         {

@@ -12,11 +12,12 @@ namespace Suits
         public bool SuitOneOn = false;
         public bool SuitTwoOn = false;
         public bool bPressed = false;
+        public GameObject StandartSuit, BlackSuit, CustomSuit;
         public override void OnUpdate()
         {
-            GameObject StandartSuit = GameObject.Find("[HARD BULLET PLAYER]/HexaBody/PlayerModel/PlayerModel/Meshes/Standart");
-            GameObject BlackSuit = GameObject.Find("[HARD BULLET PLAYER]/HexaBody/PlayerModel/PlayerModel/Meshes/BlackSuit");
-            GameObject CustomSuit = GameObject.Find("[HARD BULLET PLAYER]/HexaBody/PlayerModel/PlayerModel/Meshes/Suit");
+            StandartSuit ??= GameObject.Find("[HARD BULLET PLAYER]/HexaBody/PlayerModel/PlayerModel/Meshes/Standart");
+            BlackSuit ??= GameObject.Find("[HARD BULLET PLAYER]/HexaBody/PlayerModel/PlayerModel/Meshes/BlackSuit");
+            CustomSuit ??= GameObject.Find("[HARD BULLET PLAYER]/HexaBody/PlayerModel/PlayerModel/Meshes/Suit");
 
             if (Input.GetKeyDown(KeyCode.Alpha1))
             {
